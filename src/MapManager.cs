@@ -1,0 +1,7 @@
+public class MapManager {
+    public static MapManager Instance;
+
+    public MapManager() {
+        Instance = this;
+    }
+}

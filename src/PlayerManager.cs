@@ -1,0 +1,7 @@
+public class PlayerManager {
+    public static PlayerManager Instance;
+
+    public PlayerManager() {
+        Instance = this;
+    }
+}

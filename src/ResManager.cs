@@ -1,0 +1,7 @@
+public class ResManager {
+    public static ResManager Instance;
+
+    public ResManager() {
+        Instance = this;
+    }
+}
